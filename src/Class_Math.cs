@@ -11,13 +11,23 @@ namespace PC_MAIN
         /// <returns></returns>
         public static int CRC16_Function(byte[] crcbuf)
         {
+            // The last two bytes hold the received CRC and are skipped; a buffer shorter than 2
+            // bytes simply processes nothing.
+            return CRC16_Function(crcbuf, crcbuf.Length - 2);
+        }
+
+        /// <summary>
+        /// CRC校验计算(字节数组的前len个字节)
+        /// </summary>
+        /// <param name="crcbuf">报文Byte数组</param>
+        /// <param name="len">参与计算的字节数</param>
+        /// <returns></returns>
+        public static int CRC16_Function(byte[] crcbuf, int len)
+        {
             // CRC-16 with initial value 0xFFFF and reflected polynomial 0xA001, as used by Modbus
             // RTU.
             int ret = 0x00;
             int crc = 0xFFFF;
-            // The last two bytes hold the received CRC and are skipped; a buffer shorter than 2
-            // bytes simply processes nothing.
-            int len = crcbuf.Length - 2;
             int i, j;
             for (j = 0; j < len; j++)
             {
