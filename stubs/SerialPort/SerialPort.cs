@@ -111,8 +111,11 @@ namespace System.IO.Ports
             }
         }
 
+        /// <summary>Moves what arrives into the waiting bytes and wakes the event thread.</summary>
         private void ReadLoop(UnixStream own, int fd)
         {
+            AutoResetEvent arrived = new AutoResetEvent(false);
+            new Thread(() => RaiseLoop(own, arrived)) { IsBackground = true, Name = "SerialPort events" }.Start();
             byte[] chunk = new byte[4096];
             Pollfd[] poll = { new Pollfd { fd = fd, events = PollEvents.POLLIN } };
             while (stream == own)
@@ -127,23 +130,31 @@ namespace System.IO.Ports
                     Thread.Sleep(100);   // the other end hung up: wait for it to come back
                     continue;
                 }
-                int n;
                 try
                 {
-                    n = own.Read(chunk, 0, chunk.Length);
+                    int n = own.Read(chunk, 0, chunk.Length);
+                    lock (waiting)
+                    {
+                        for (int i = 0; i < n; i++)
+                        {
+                            waiting.Enqueue(chunk[i]);
+                        }
+                    }
+                    arrived.Set();
                 }
                 catch (UnixIOException)
                 {
-                    continue;
                 }
-                lock (waiting)
-                {
-                    for (int i = 0; i < n; i++)
-                    {
-                        waiting.Enqueue(chunk[i]);
-                    }
-                }
-                // Raised again while enough bytes wait and the handler takes some of them.
+            }
+            arrived.Set();
+        }
+
+        /// <summary>Raises DataReceived while enough bytes wait and the handler takes some of them.</summary>
+        private void RaiseLoop(UnixStream own, AutoResetEvent arrived)
+        {
+            while (stream == own)
+            {
+                arrived.WaitOne(100);
                 int before;
                 while (stream == own && (before = WaitingCount()) >= ReceivedBytesThreshold && DataReceived != null)
                 {

@@ -1,0 +1,53 @@
+using System.IO;
+using Mono.Data.Sqlite;
+
+namespace PC_MAIN.Tests
+{
+    /// <summary>Table_Measurement in the database beside the tests, read and set as a user's earlier session left it.</summary>
+    public static class Table
+    {
+        private static SqliteCommand Command(SqliteConnection cnn, string sql, params object[] values)
+        {
+            var cmd = new SqliteCommand(sql, cnn);
+            foreach (object value in values)
+            {
+                cmd.Parameters.Add(new SqliteParameter { Value = value });
+            }
+            return cmd;
+        }
+
+        private static SqliteConnection Open()
+        {
+            var cnn = new SqliteConnection("Data Source=" + Path.Combine(Ui.Dir, "DataBase", "DataBase.mdb") + ";Version=3");
+            cnn.Open();
+            return cnn;
+        }
+
+        public static void Set(string channel, string gain, string offset)
+        {
+            using (SqliteConnection cnn = Open())
+            {
+                Command(cnn, "update Table_Measurement set 通道增益 = ?, 通道漂移 = ? where 通道 = ?", gain, offset, channel).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The gain and offset of a channel, as stored.</summary>
+        public static string Get(string channel)
+        {
+            using (SqliteConnection cnn = Open())
+            using (SqliteDataReader reader = Command(cnn, "select 通道增益, 通道漂移 from Table_Measurement where 通道 = ?", channel).ExecuteReader())
+            {
+                reader.Read();
+                return reader.GetString(0) + "," + reader.GetString(1);
+            }
+        }
+
+        public static void Reset()
+        {
+            for (int i = 1; i <= 16; i++)
+            {
+                Set("CH" + i, "1", "0");
+            }
+        }
+    }
+}
