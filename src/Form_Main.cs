@@ -577,7 +577,7 @@ namespace PC_MAIN
                 {
                     case 1://波特率
                         {
-                            int buff = Convert.ToInt32(uiTex_Baud.Text) / 8;
+                            int buff = Convert.ToInt32(uiTex_Baud.Text) / 1200;
                             Send_SubMscomm_PackData(0x06, 0x03, buff);
                             ClsssSub.NowRegStr = "Wrg_Baud";
                         }
@@ -605,14 +605,14 @@ namespace PC_MAIN
                             int buff = (int)(Convert.ToDouble(uiTex_B.Text) + 32767);
                             Send_SubMscomm_PackData(0x06, 0x09, buff);
                             ClsssSub.NowRegStr = "Wrg_CalB";
-                            this.uiSymb_WriteReg.Enabled = true;
-                            this.uiSymb_ReadReg.Enabled = true;
-                            this.timer_Reg.Enabled = false;
-                            Msg_Show_Function(Class_Pub.MsgState.Tips, "参数全部读取完成！");
                         }
                         break;
                     case 5:
                         {
+                            this.uiSymb_WriteReg.Enabled = true;
+                            this.uiSymb_ReadReg.Enabled = true;
+                            this.timer_Reg.Enabled = false;
+                            Msg_Show_Function(Class_Pub.MsgState.Tips, "参数全部读取完成！");
                             int buff = Convert.ToInt32(uiTex_Adr.Text);
                             Send_SubMscomm_PackData(0x06, 0x01, buff);                       
                             if (buff != ClsssSub.NowAdr)
