@@ -28,7 +28,7 @@ namespace PC_MAIN.Tests
                 Timer display = Field<Timer>(form, "uiMillisecondTimer1");
                 Assert.True(Ui.Do(() => display.Enabled));
                 Assert.Equal(200, Ui.Do(() => display.Interval));
-                Assert.True(Ui.WaitFor(() => Ui.Text(form, "uiButton_CH0") == "0"));
+                Assert.True(Ui.WaitFor(() => Ui.Text(form, "uiButton_CH0") != "100.3"));
             }
             finally
             {

@@ -144,7 +144,10 @@ namespace PC_MAIN.Tests
 
         public void Dispose()
         {
-            process.Kill();
+            if (!process.HasExited)
+            {
+                process.Kill();
+            }
             process.WaitForExit();
             Process.Start("pkill", "-f " + Path.GetDirectoryName(Port)).WaitForExit();
             File.Delete(DataFile);
