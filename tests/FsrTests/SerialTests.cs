@@ -53,8 +53,7 @@ namespace PC_MAIN.Tests
                 Assert.Equal(UILightState.Off, Ui.Do(() => Ui.Find<UILight>(s.Form, "uiLight_SubLed").State));
 
                 Ui.Click(s.Form, "uiSymbolButt_SubRef");
-                string[] ports = new[] { "ttyS*", "ttyUSB*", "ttyACM*" }.SelectMany(p => Directory.GetFiles("/dev", p)).OrderBy(p => p).ToArray();
-                Assert.Equal(ports, Ui.Do(() => Ui.Find<UIComboBox>(s.Form, "uiComboBox1").Items.Cast<string>().ToArray()));
+                Assert.Equal(Ui.MachinePorts, Ui.Do(() => Ui.Find<UIComboBox>(s.Form, "uiComboBox1").Items.Cast<string>().ToArray()));
 
                 Ui.Type(s.Form, "uiComboBox1", "/dev/no-such-port");
                 Ui.Click(s.Form, "btn_OpenPort_Sub");

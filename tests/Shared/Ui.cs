@@ -98,6 +98,9 @@ namespace PC_MAIN.Tests
 
         public static string Dir => Path.GetDirectoryName(Exe);
 
+        /// <summary>The machine's serial devices, which the port box lists.</summary>
+        public static string[] MachinePorts => new[] { "ttyS*", "ttyUSB*", "ttyACM*" }.SelectMany(p => Directory.GetFiles("/dev", p)).OrderBy(p => p).ToArray();
+
         /// <summary>
         /// Runs this test assembly as its own process, whose Main shows the main window and closes
         /// it; the exit code is 0 when closing ended the process, 3 when it did not.

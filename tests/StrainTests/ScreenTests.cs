@@ -16,8 +16,7 @@ namespace PC_MAIN.Tests
             try
             {
                 Assert.Equal("单通道RS485应变采集模块上位机 demo V1.0", Ui.Do(() => form.Text));
-                string[] ports = new[] { "ttyS*", "ttyUSB*", "ttyACM*" }.SelectMany(p => Directory.GetFiles("/dev", p)).OrderBy(p => p).ToArray();
-                Assert.Equal(ports, Ui.Do(() => Ui.Find<UIComboBox>(form, "uiComboBox_Port").Items.Cast<string>().ToArray()));
+                Assert.Equal(Ui.MachinePorts, Ui.Do(() => Ui.Find<UIComboBox>(form, "uiComboBox_Port").Items.Cast<string>().ToArray()));
                 Assert.Equal("g", Class_Pub.XmlVar.Unit);
                 Assert.Equal(200, Class_Pub.XmlVar.SpeedH);
                 UILineOption option = Ui.Do(() => Ui.Find<UILineChart>(form, "uiLineChart_Stri").Option);

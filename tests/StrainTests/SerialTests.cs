@@ -67,8 +67,7 @@ namespace PC_MAIN.Tests
 
                 Ui.Do(() => Ui.Find<UIComboBox>(s.Form, "uiComboBox_Port").Items.Clear());
                 Ui.Click(s.Form, "uiSymbolButt_SubRef");
-                string[] ports = new[] { "ttyS*", "ttyUSB*", "ttyACM*" }.SelectMany(p => Directory.GetFiles("/dev", p)).OrderBy(p => p).ToArray();
-                Assert.Equal(ports, Ui.Do(() => Ui.Find<UIComboBox>(s.Form, "uiComboBox_Port").Items.Cast<string>().ToArray()));
+                Assert.Equal(Ui.MachinePorts, Ui.Do(() => Ui.Find<UIComboBox>(s.Form, "uiComboBox_Port").Items.Cast<string>().ToArray()));
 
                 Ui.Type(s.Form, "uiComboBox_Port", "/dev/no-such-port");
                 Ui.Click(s.Form, "btn_OpenPort_Sub");
