@@ -60,10 +60,6 @@ namespace System.IO.Ports
             {
                 throw new IOException("The port '" + PortName + "' does not exist or cannot be opened: " + Stdlib.GetLastError());
             }
-            lock (waiting)
-            {
-                waiting.Clear();
-            }
             UnixStream opened = new UnixStream(fd, true);
             stream = opened;
             new Thread(() => ReadLoop(opened, fd)) { IsBackground = true, Name = "SerialPort " + PortName }.Start();
@@ -74,15 +70,15 @@ namespace System.IO.Ports
             UnixStream closing = stream;
             stream = null;
             closing?.Close();
+            lock (waiting)
+            {
+                waiting.Clear();
+            }
         }
 
-        /// <summary>Hands out up to count of the bytes that wait, and returns how many it gave.</summary>
+        /// <summary>Hands out up to count of the bytes that wait, and returns how many it gave: none once closed.</summary>
         public int Read(byte[] buffer, int offset, int count)
         {
-            if (!IsOpen)
-            {
-                throw new InvalidOperationException("The port is closed.");
-            }
             lock (waiting)
             {
                 int n = Math.Min(count, waiting.Count);
@@ -142,8 +138,9 @@ namespace System.IO.Ports
                     }
                     arrived.Set();
                 }
-                catch (UnixIOException)
+                catch (Exception)
                 {
+                    Thread.Sleep(100);   // closed meanwhile, or the device failed: try again while open
                 }
             }
             arrived.Set();
