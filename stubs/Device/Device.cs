@@ -4,7 +4,8 @@
 //       Modbus RTU slave whose reading is K * load + B, the load read from LOADFILE at each request.
 //   mono Device.exe fsr VALUESFILE [SERIAL]     the 16-channel FSR board (program 2): announces
 //       itself with 0x25 frames until the start command, then streams 0x24 frames of the 16 raw
-//       values in VALUESFILE, re-read for every pair. SERIAL is three numbers, such as 3,15,7.
+//       values in VALUESFILE, re-read for every pair, also while the program's port is closed: what
+//       the pseudo-terminals cannot hold is lost. SERIAL is three numbers, such as 3,15,7.
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -183,7 +184,7 @@ namespace PC_MAIN
                     hello[0] = 0x25;
                     Array.Copy(serial, 0, hello, 2, 3);
                     hello[18] = 0xFF;
-                    port.Write(hello, 0, 19);
+                    Send(hello);
                     Thread.Sleep(1000);
                     continue;
                 }
@@ -201,8 +202,23 @@ namespace PC_MAIN
                     }
                     pair[half * 19 + 18] = 0xFF;
                 }
-                port.Write(pair, 0, 38);
+                Send(pair);
                 Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Writes a frame, or drops it when the line is full because nobody reads the program's end
+        /// (its port is closed), as a board on a wire goes on sending what nobody receives.
+        /// </summary>
+        private void Send(byte[] frame)
+        {
+            try
+            {
+                port.Write(frame, 0, frame.Length);
+            }
+            catch (Mono.Unix.UnixIOException)
+            {
             }
         }
     }
