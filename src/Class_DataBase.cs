@@ -23,19 +23,26 @@ namespace PC_MAIN
             string cnnString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DBPath;
 
             OleDbConnection cnn = new OleDbConnection(cnnString);
-            // Open failures throw straight to the caller here, since this method has no try block.
+            // Open and query failures throw straight to the caller here, since this method has no
+            // catch block; the finally block still closes the connection.
             cnn.Open();
+            try
+            {
+                string strSQL = RDSqlstr;
+                OleDbDataAdapter drt = new OleDbDataAdapter(strSQL, cnn);
 
-            string strSQL = RDSqlstr;
-            OleDbDataAdapter drt = new OleDbDataAdapter(strSQL, cnn);
+                DataTable dt = new DataTable();
 
-            DataTable dt = new DataTable();
+                // Fill reads every row the query returns into dt; a query that returns no rows gives
+                // an empty table with only its columns set up.
+                drt.Fill(dt);
 
-            // Fill reads every row the query returns into dt; a query that returns no rows gives
-            // an empty table with only its columns set up.
-            drt.Fill(dt);
-
-            return dt;
+                return dt;
+            }
+            finally
+            {
+                cnn.Close();
+            }
 
         }
 
@@ -79,22 +86,29 @@ namespace PC_MAIN
             string cnnString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DBPath;
             OleDbConnection cnn = new OleDbConnection(cnnString);
             cnn.Open();
-            string SelSqlStr = sqlstr;
-            OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
-            selCmd.CommandType = CommandType.Text;
-            OleDbDataReader read = selCmd.ExecuteReader();
-            // Only the first row is read; any further rows are ignored.
-            if (read.Read())
+            try
             {
-                // GetString throws if the column value is DBNull or not a text type; ColId is the
-                // zero-based column position in the SELECT list.
-                return read.GetString(ColId);
+                string SelSqlStr = sqlstr;
+                OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
+                selCmd.CommandType = CommandType.Text;
+                OleDbDataReader read = selCmd.ExecuteReader();
+                // Only the first row is read; any further rows are ignored.
+                if (read.Read())
+                {
+                    // GetString throws if the column value is DBNull or not a text type; ColId is the
+                    // zero-based column position in the SELECT list.
+                    return read.GetString(ColId);
+                }
+                else
+                {
+                    // An empty result gives an empty string, which callers cannot tell apart from a
+                    // stored empty value.
+                    return "";
+                }
             }
-            else
+            finally
             {
-                // An empty result gives an empty string, which callers cannot tell apart from a
-                // stored empty value.
-                return "";
+                cnn.Close();
             }
         }
 
@@ -104,20 +118,27 @@ namespace PC_MAIN
             string cnnString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DBPath;
             OleDbConnection cnn = new OleDbConnection(cnnString);
             cnn.Open();
-            string SelSqlStr = sqlstr;
-            OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
-            selCmd.CommandType = CommandType.Text;
-            OleDbDataReader read = selCmd.ExecuteReader();
-            if (read.Read())
+            try
             {
-                // GetByte expects an Access Byte column; other numeric types throw instead of
-                // being converted.
-                return read.GetByte(ColId);
+                string SelSqlStr = sqlstr;
+                OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
+                selCmd.CommandType = CommandType.Text;
+                OleDbDataReader read = selCmd.ExecuteReader();
+                if (read.Read())
+                {
+                    // GetByte expects an Access Byte column; other numeric types throw instead of
+                    // being converted.
+                    return read.GetByte(ColId);
+                }
+                else
+                {
+                    // No row gives 0, the same as a stored 0.
+                    return 0;
+                }
             }
-            else
+            finally
             {
-                // No row gives 0, the same as a stored 0.
-                return 0;
+                cnn.Close();
             }
         }
 
@@ -127,19 +148,26 @@ namespace PC_MAIN
             string cnnString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DBPath;
             OleDbConnection cnn = new OleDbConnection(cnnString);
             cnn.Open();
-            string SelSqlStr = sqlstr;
-            OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
-            selCmd.CommandType = CommandType.Text;
-            OleDbDataReader read = selCmd.ExecuteReader();
-            if (read.Read())
+            try
             {
-                // Despite the name, this reads a 16-bit Integer column through GetInt16, and no
-                // row gives 0.
-                return read.GetInt16(ColId);
+                string SelSqlStr = sqlstr;
+                OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
+                selCmd.CommandType = CommandType.Text;
+                OleDbDataReader read = selCmd.ExecuteReader();
+                if (read.Read())
+                {
+                    // Despite the name, this reads a 16-bit Integer column through GetInt16, and no
+                    // row gives 0.
+                    return read.GetInt16(ColId);
+                }
+                else
+                {
+                    return 0;
+                }
             }
-            else
+            finally
             {
-                return 0;
+                cnn.Close();
             }
         }
 

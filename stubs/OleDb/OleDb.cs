@@ -2,6 +2,7 @@
 // It holds only the OleDb members that Class_DataBase and the screens call, and hands the work
 // on to SQLite through Mono.Data.Sqlite: the "Data Source" of the Jet connection string names
 // an SQLite file. Compiled into each program, where it takes over System.Data's types (CS0436).
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Mono.Data.Sqlite;
@@ -11,6 +12,12 @@ namespace System.Data.OleDb
     public class OleDbConnection
     {
         internal readonly SqliteConnection Inner;
+
+        /// <summary>
+        /// The commands and readers made on this connection. Jet frees them when the connection
+        /// closes; SQLite keeps its file open until each reader is closed and each command disposed.
+        /// </summary>
+        internal readonly List<IDisposable> Made = new List<IDisposable>();
 
         public OleDbConnection(string connectionString)
         {
@@ -23,7 +30,15 @@ namespace System.Data.OleDb
 
         public void Open() => Inner.Open();
 
-        public void Close() => Inner.Close();
+        public void Close()
+        {
+            for (int i = Made.Count - 1; i >= 0; i--)
+            {
+                Made[i].Dispose();
+            }
+            Made.Clear();
+            Inner.Close();
+        }
     }
 
     public class OleDbParameterCollection
@@ -42,10 +57,13 @@ namespace System.Data.OleDb
     public class OleDbCommand
     {
         private readonly SqliteCommand inner;
+        private readonly OleDbConnection connection;
 
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
             inner = new SqliteCommand(cmdText, connection.Inner);
+            this.connection = connection;
+            connection.Made.Add(inner);
             Parameters = new OleDbParameterCollection(inner.Parameters);
         }
 
@@ -53,12 +71,17 @@ namespace System.Data.OleDb
 
         public OleDbParameterCollection Parameters { get; }
 
-        public OleDbDataReader ExecuteReader() => new OleDbDataReader(inner.ExecuteReader());
+        public OleDbDataReader ExecuteReader()
+        {
+            var reader = new OleDbDataReader(inner.ExecuteReader());
+            connection.Made.Add(reader);
+            return reader;
+        }
 
         public int ExecuteNonQuery() => inner.ExecuteNonQuery();
     }
 
-    public class OleDbDataReader
+    public class OleDbDataReader : IDisposable
     {
         private readonly SqliteDataReader inner;
 
@@ -80,6 +103,9 @@ namespace System.Data.OleDb
         public short GetInt16(int ordinal) => inner.GetInt16(ordinal);
 
         public void Close() => inner.Close();
+
+        /// <summary>Closes the reader, as its connection's Close does.</summary>
+        void IDisposable.Dispose() => Close();
     }
 
     public class OleDbDataAdapter
@@ -89,6 +115,7 @@ namespace System.Data.OleDb
         public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
         {
             inner = new SqliteDataAdapter(selectCommandText, selectConnection.Inner);
+            selectConnection.Made.Add(inner.SelectCommand);
         }
 
         public int Fill(DataTable dataTable) => inner.Fill(dataTable);

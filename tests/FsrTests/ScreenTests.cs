@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -21,6 +22,7 @@ namespace PC_MAIN.Tests
             {
                 Assert.Equal("阵列式FSR采集上位机系统MS0404 demo V4.1", Ui.Do(() => form.Text));
                 Assert.Equal(2.5, Class_Pub.RunVal.Cal_K[2]);
+                Assert.Equal(0, Table.OpenHandles());
                 Assert.Equal(-1.5, Class_Pub.RunVal.Cal_B[2]);
                 Assert.Equal(1.0, Class_Pub.RunVal.Cal_K[3]);
                 Assert.Equal(0.0, Class_Pub.RunVal.Cal_B[15]);
@@ -35,6 +37,17 @@ namespace PC_MAIN.Tests
                 Ui.Dispose(form);
                 Table.Reset();
             }
+        }
+
+        [Fact]
+        public void DataBaseReads_GiveTheFirstRowsValueAndLeaveNoConnectionOpen()
+        {
+            Assert.Equal("CH2", Ui.Do(() => Class_DataBase.Getstr_DataBase("select 通道 from Table_Measurement where 通道 = 'CH2'", 0)));
+            Assert.Equal("", Ui.Do(() => Class_DataBase.Getstr_DataBase("select 通道 from Table_Measurement where 通道 = 'CH17'", 0)));
+            Assert.ThrowsAny<Exception>(() => Ui.Do(() => Class_DataBase.Getstr_DataBase("select null from Table_Measurement", 0)));
+            Assert.Equal(16, Ui.Do(() => Class_DataBase.Getbyte_DataBase("select count(*) from Table_Measurement", 0)));
+            Assert.Equal(16, Ui.Do(() => Class_DataBase.Getint_DataBase("select count(*) from Table_Measurement", 0)));
+            Assert.Equal(0, Table.OpenHandles());
         }
 
         [Fact]

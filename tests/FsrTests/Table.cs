@@ -1,4 +1,7 @@
 using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
 using Mono.Data.Sqlite;
 
 namespace PC_MAIN.Tests
@@ -41,6 +44,17 @@ namespace PC_MAIN.Tests
                 return reader.GetString(0) + "," + reader.GetString(1);
             }
         }
+
+        [DllImport("libc")]
+        private static extern int readlink(string path, byte[] buffer, int size);
+
+        /// <summary>How many files this process holds open on the database: one for each connection left open.</summary>
+        public static int OpenHandles() => Directory.GetFiles("/proc/self/fd").Count(fd =>
+        {
+            var target = new byte[4096];
+            int n = readlink(fd, target, target.Length);
+            return n > 0 && Encoding.UTF8.GetString(target, 0, n).EndsWith("DataBase.mdb");
+        });
 
         public static void Reset()
         {
