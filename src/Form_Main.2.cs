@@ -213,6 +213,13 @@ namespace PC_MAIN
 
         private void uiSymbolButton_Wxml_Click(object sender, EventArgs e)
         {
+            // The speeds are checked first, so a non-number saves nothing.
+            int SpeedH, SpeedL;
+            if (!int.TryParse(uiTextB_SpeedH.Text, out SpeedH) || !int.TryParse(uiTextB_SpeedL.Text, out SpeedL))
+            {
+                Msg_Show_Function(Class_Pub.MsgState.Error, "刷新间隔不是数字，未保存！");
+                return;
+            }
             Class_xml.WriteXml("Config.xml", "Unit", uiComb_Unit.Text);
             Class_xml.WriteXml("Config.xml", "Prec", uiComb_Prec.Text);
             Class_Pub.XmlVar.Prec = uiComb_Prec.SelectedIndex;
@@ -253,8 +260,8 @@ namespace PC_MAIN
             Class_xml.WriteXml("Config.xml", "SpeedL", uiTextB_SpeedL.Text);
             // SpeedH and SpeedL are display refresh intervals in ms. The new values apply the next
             // time the speed checkbox is clicked, not immediately.
-            Class_Pub.XmlVar.SpeedH = Convert.ToInt32( uiTextB_SpeedH.Text);
-            Class_Pub.XmlVar.SpeedL = Convert.ToInt32(uiTextB_SpeedL.Text);
+            Class_Pub.XmlVar.SpeedH = SpeedH;
+            Class_Pub.XmlVar.SpeedL = SpeedL;
             Msg_Show_Function(Class_Pub.MsgState.Tips, "参数存储成功！");
             uiTabControl1.SelectedIndex = 1;
         }
@@ -323,18 +330,30 @@ namespace PC_MAIN
             // time to arrive before a single Read, which may still return fewer bytes.
             System.Threading.Thread.Sleep(5);   //延时5ms，等数据全部接受完毕  
             // Read into a byte array bypasses the port's Encoding, so the BigEndianUnicode setting
-            // does not affect frame bytes. The buffer is shared static state read later on the UI
-            // thread.
-            serialPort_Sub.Read(ClsssSub.buffer, 0, ClsssSub.buffersize); // 读取数据  
-            // Invoke marshals parsing and all control updates onto the UI thread. It blocks this
-            // thread until they finish.
-            this.Invoke(new EventHandler(Handle_SubMscomm_Rev_Data));   //中断服务程序中完成对界面的显示操作  
+            // does not affect frame bytes. Fewer than 19 bytes are part of a frame and are dropped,
+            // so they never mix with the bytes of the frame before; a port closed meanwhile has
+            // nothing more to read.
+            try
+            {
+                if (serialPort_Sub.Read(ClsssSub.buffer, 0, ClsssSub.buffersize) < ClsssSub.buffersize) // 读取数据  
+                {
+                    return;
+                }
+            }
+            catch (InvalidOperationException)
+            {
+                return;
+            }
+            // BeginInvoke marshals parsing and all control updates onto the UI thread without
+            // waiting, so closing the port there never waits on this thread. It takes a copy of
+            // the shared buffer, which the next frame's Read fills meanwhile.
+            this.BeginInvoke(new EventHandler(Handle_SubMscomm_Rev_Data), ClsssSub.buffer.Clone(), EventArgs.Empty);   //中断服务程序中完成对界面的显示操作  
         }
 
      
         private void Handle_SubMscomm_Rev_Data(object sender, EventArgs e)
         {
-            Invoker_USBINET_Hand(ClsssSub.buffer);
+            Invoker_USBINET_Hand((byte[])sender);
         }
 
 
@@ -556,8 +575,12 @@ namespace PC_MAIN
 
         private void Form_Main_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Exits the whole process, so the serial thread and the timers stop along with the
-            // form.
+            // A recording still on keeps its rows: the file is flushed and closed first. Then the
+            // whole process exits, so the serial thread and the timers stop along with the form.
+            if (ClsssSub.Sv_Flag)
+            {
+                fileWriter.Close();
+            }
             Environment.Exit(0);
         }
 
@@ -648,6 +671,9 @@ namespace PC_MAIN
                         }
                     }
 
+                    // The fitted values are grams again: show them in the unit on the label, which
+                    // step 0 set aside for the raw counts.
+                    ClsssSub.UnitGain = uiLab_Unit.Text == "Kg" ? 0.001 : uiLab_Unit.Text == "N" ? 0.0098 : 1;
                     uiBreadcrumb1.ItemIndex = 2;
                     uiAvatar_Cal.Symbol = 62162;
                     uiLab_Cal_Tips.Text = "校准完成，单击图标应用数据...";

@@ -76,9 +76,13 @@ namespace System.IO.Ports
             }
         }
 
-        /// <summary>Hands out up to count of the bytes that wait, and returns how many it gave: none once closed.</summary>
+        /// <summary>Hands out up to count of the bytes that wait, and returns how many it gave.</summary>
         public int Read(byte[] buffer, int offset, int count)
         {
+            if (!IsOpen)
+            {
+                throw new InvalidOperationException("The port is closed.");
+            }
             lock (waiting)
             {
                 int n = Math.Min(count, waiting.Count);

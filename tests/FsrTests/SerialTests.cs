@@ -1,7 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Sunny.UI;
 using Xunit;
 
@@ -59,6 +61,10 @@ namespace PC_MAIN.Tests
                 Ui.Click(s.Form, "btn_OpenPort_Sub");
                 Assert.Equal("错误（E）:开启失败！请检查端口！", s.Tip);
                 Assert.Equal(UILightState.Off, Ui.Do(() => Ui.Find<UILight>(s.Form, "uiLight_SubLed").State));
+
+                // Closing the port while frames stream in, twenty times in a program of its own, ends nothing.
+                string[] openClose = Enumerable.Repeat(new[] { "btn_OpenPort_Sub", "btn_ClosePort_Sub" }, 20).SelectMany(pair => pair).ToArray();
+                Assert.Equal(0, Ui.CloseInOwnProcess(new[] { "uiComboBox1=" + s.Board.Port }.Concat(openClose).ToArray()));
             }
         }
 
@@ -117,6 +123,49 @@ namespace PC_MAIN.Tests
         }
 
         [Fact]
+        public void LiveDisplay_DropsAFrameThatArrivesInPieces()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "line-" + Guid.NewGuid().ToString("N"))).FullName;
+            Process socat = Process.Start("socat", $"pty,raw,echo=0,link={dir}/board pty,raw,echo=0,link={dir}/port");
+            try
+            {
+                Assert.True(SpinWait.SpinUntil(() => File.Exists(dir + "/board") && File.Exists(dir + "/port"), 5000));
+                using (var s = new Session())
+                using (var line = new FileStream(dir + "/board", FileMode.Open, FileAccess.Write))
+                {
+                    Ui.Click(s.Form, "btn_ClosePort_Sub");
+                    Ui.Type(s.Form, "uiComboBox1", dir + "/port");
+                    Ui.Click(s.Form, "btn_OpenPort_Sub");
+                    Action<int, int, int> send = (value, from, count) =>
+                    {
+                        byte[] frame = new byte[19];
+                        frame[0] = 0x24;
+                        for (int i = 0; i < 8; i++)
+                        {
+                            frame[i * 2 + 3] = (byte)value;
+                        }
+                        frame[18] = 0xFF;
+                        line.Write(frame, from, count);
+                        line.Flush();
+                        Thread.Sleep(300);
+                    };
+                    send(7, 0, 19);
+                    Assert.True(Ui.WaitFor(() => s.Channel(0) == "7" && s.Channel(7) == "7"));
+                    send(9, 0, 10);
+                    send(9, 10, 9);
+                    Assert.Equal(Enumerable.Repeat("7", 8), Enumerable.Range(0, 8).Select(s.Channel));
+                    send(11, 0, 19);
+                    Assert.True(Ui.WaitFor(() => s.Channel(0) == "11" && s.Channel(7) == "11"));
+                }
+            }
+            finally
+            {
+                socat.Kill();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void ZeroAndRecord_ShowDifferencesAndWriteARowPerTick()
         {
             using (var s = new Session())
@@ -139,6 +188,15 @@ namespace PC_MAIN.Tests
                 Assert.Equal("50", rows[0].Split(',')[1]);
                 Assert.True(DateTime.TryParse(rows[0].Split(',')[0], out _));
             }
+
+            // Closing the window while recording keeps the rows written so far.
+            string[] earlier = Directory.GetFiles(Ui.Dir, "*.CSV");
+            Assert.Equal(0, Ui.CloseInOwnProcess("uiSymbolB_REC", "-", "-", "-", "-", "-"));
+            string closed = Directory.GetFiles(Ui.Dir, "*.CSV").Except(earlier).Single();
+            string[] kept = File.ReadAllLines(closed);
+            File.Delete(closed);
+            Assert.NotEmpty(kept);
+            Assert.All(kept, row => Assert.Equal(17, row.Split(',').Length));
         }
 
         [Fact]
@@ -165,10 +223,15 @@ namespace PC_MAIN.Tests
         [Fact]
         public void QuickCalibration_FitsTheChannelsThatRoseAndSavesThem()
         {
+            string config = Path.Combine(Ui.Dir, "Config.xml");
+            string original = File.ReadAllText(config);
             try
             {
                 using (var s = new Session())
                 {
+                    Ui.Type(s.Form, "uiComb_Unit", "Kg");
+                    Ui.Type(s.Form, "uiComb_Prec", "2");
+                    Ui.Click(s.Form, "uiSymbolButton_Wxml");
                     s.Board.Set("100 100 100 100 100 100 100 100 100 100 100 100 100 100 100 100");
                     Assert.True(Ui.WaitFor(() => Form_Main.ClsssSub.FsrData[15] == 100));
                     Ui.Click(s.Form, "uiAvatar_Cal");
@@ -193,7 +256,7 @@ namespace PC_MAIN.Tests
                     Assert.Equal("2.5,-250", Table.Get("CH1"));
                     Assert.Equal("2.5,-250", Table.Get("CH2"));
                     Assert.Equal("1,0", Table.Get("CH3"));
-                    Assert.True(Ui.WaitFor(() => s.Channel(1) == "250"));
+                    Assert.True(Ui.WaitFor(() => s.Channel(1) == "0.25"));
                 }
 
                 Class_Pub.RunVal.Cal_K[1] = 0;
@@ -204,6 +267,7 @@ namespace PC_MAIN.Tests
             }
             finally
             {
+                File.WriteAllText(config, original);
                 Table.Reset();
             }
         }

@@ -67,12 +67,10 @@ namespace PC_MAIN.Tests
 
         public static string Text(Form form, string name) => Do(() => Find<Control>(form, name).Text);
 
+        public static void Click(Form form, string name) => Do(() => Press(Find<Control>(form, name)));
+
         /// <summary>A user's click: raises the control's own OnClick, which a check box also uses to toggle.</summary>
-        public static void Click(Form form, string name) => Do(() =>
-        {
-            Control control = Find<Control>(form, name);
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-        });
+        private static void Press(Control control) => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
 
         public static void Type(Form form, string name, string text) => Do(() => { Find<Control>(form, name).Text = text; });
 
@@ -102,12 +100,14 @@ namespace PC_MAIN.Tests
         public static string[] MachinePorts => new[] { "ttyS*", "ttyUSB*", "ttyACM*" }.SelectMany(p => Directory.GetFiles("/dev", p)).OrderBy(p => p).ToArray();
 
         /// <summary>
-        /// Runs this test assembly as its own process, whose Main shows the main window and closes
-        /// it; the exit code is 0 when closing ended the process, 3 when it did not.
+        /// Runs this test assembly as its own process, whose Main shows the main window, takes the
+        /// given steps and closes it; the exit code is 0 when closing ended the process, 3 when it
+        /// did not, and another when the program failed.
         /// </summary>
-        public static int CloseInOwnProcess()
+        public static int CloseInOwnProcess(params string[] steps)
         {
-            var start = new ProcessStartInfo("mono", "\"" + Exe + "\"") { UseShellExecute = false, WorkingDirectory = Dir };
+            string args = string.Join(" ", new[] { Exe }.Concat(steps).Select(a => "\"" + a + "\""));
+            var start = new ProcessStartInfo("mono", args) { UseShellExecute = false, WorkingDirectory = Dir };
             using (Process process = Process.Start(start))
             {
                 if (!process.WaitForExit(60000))
@@ -118,11 +118,31 @@ namespace PC_MAIN.Tests
             }
         }
 
+        /// <summary>One step every 100 ms: a control's name clicks it, NAME=TEXT types into it, "-" waits.</summary>
         [STAThread]
-        public static int Main()
+        public static int Main(string[] steps)
         {
             var form = new Form_Main();
-            form.Shown += (s, e) => form.Close();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            int next = 0;
+            timer.Tick += (s, e) =>
+            {
+                if (next == steps.Length)
+                {
+                    form.Close();
+                    return;
+                }
+                string[] step = steps[next++].Split(new[] { '=' }, 2);
+                if (step.Length == 2)
+                {
+                    Find<Control>(form, step[0]).Text = step[1];
+                }
+                else if (step[0] != "-")
+                {
+                    Press(Find<Control>(form, step[0]));
+                }
+            };
+            form.Shown += (s, e) => timer.Start();
             Application.Run(form);
             return 3;
         }
