@@ -249,12 +249,13 @@ namespace PC_MAIN
 
                 try
                 {
+                    // Convert.ToByte accepts only 0–255, and is taken before the port opens, so an
+                    // address it refuses leaves the port closed. Replies whose first byte differs
+                    // from this address are ignored.
+                    ClsssSub.NowAdr = Convert.ToByte(uiComb_Adr.Text);
                     serialPort_Sub.Open();
                     uiLight_SubLed.State = Sunny.UI.UILightState.On;
                     ClsssSub.MscommOn = true;
-                    // Convert.ToByte accepts only 0–255. Replies whose first byte differs from
-                    // this address are ignored.
-                    ClsssSub.NowAdr = Convert.ToByte(uiComb_Adr.Text);
 
                     Msg_Show_Function(Class_Pub.MsgState.Tips, "开启成功！");
                     uiTabControl1.SelectedIndex = 1;
@@ -307,13 +308,20 @@ namespace PC_MAIN
             // baud a byte takes about 1 ms, so this wait lets the last two arrive.
             System.Threading.Thread.Sleep(5);
             // Reads whatever is buffered, up to 16 bytes. Bytes beyond that count keep their
-            // earlier contents.
-            serialPort_Sub.Read(Form_Main.ClsssSub.buffer, 0, Form_Main.ClsssSub.buffersize);
+            // earlier contents. A port closed meanwhile has nothing more to read.
+            try
+            {
+                serialPort_Sub.Read(Form_Main.ClsssSub.buffer, 0, Form_Main.ClsssSub.buffersize);
+            }
+            catch (InvalidOperationException)
+            {
+                return;
+            }
 
 
-            // Invoke runs the handler on the UI thread and waits for it, so the controls are only
-            // touched from that thread.
-            this.Invoke(new EventHandler(Handle_SubMscomm_Rev_Data));//异步数据接收转同步数据操作
+            // BeginInvoke runs the handler on the UI thread without waiting for it, so the controls
+            // are only touched from that thread, and closing the port there never waits on this one.
+            this.BeginInvoke(new EventHandler(Handle_SubMscomm_Rev_Data));//异步数据接收转同步数据操作
         }
         private void Handle_SubMscomm_Rev_Data(object sender, EventArgs e)
         {
@@ -347,11 +355,11 @@ namespace PC_MAIN
                         ClsssSub.NowReadStri = BitConverter.ToSingle(ClsssSub.RevIEEE754, 0);
                         ClsssSub.NowStri = ClsssSub.NowReadStri - ClsssSub.NowZero;
 
-                        // Spike limit: a value at least 1.2 times the last accepted one is shown
-                        // as the last one. The reference is then set to 65535, so the next sample
-                        // passes unless it reaches 78642. Example: last 100, new 125 ≥ 120, so 100
-                        // is shown.
-                        if (ClsssSub.NowStri >= ClsssSub.NowStri_1 *1.2)//限定超出20%跳变
+                        // Spike limit: after a positive reading, a value at least 1.2 times it is
+                        // shown as the last one. The reference is then set to 65535, so the next
+                        // sample passes unless it reaches 78642. Example: last 100, new 125 ≥ 120,
+                        // so 100 is shown. After zero or a negative reading, every value passes.
+                        if (ClsssSub.NowStri_1 > 0 && ClsssSub.NowStri >= ClsssSub.NowStri_1 *1.2)//限定超出20%跳变
                         {
                             ClsssSub.NowStri = ClsssSub.NowStri_1;
                             ClsssSub.NowStri_1 = 65535f;
@@ -512,7 +520,12 @@ namespace PC_MAIN
 
         private void Form_Main_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Ends the whole process, including the serial port's event thread.
+            // A recording still on keeps its rows: the file is flushed and closed first. Then the
+            // whole process ends, including the serial port's event thread.
+            if (ClsssSub.Sv_Flag)
+            {
+                fileWriter.Close();
+            }
             System.Environment.Exit(0);//完全推出程序
         }
 

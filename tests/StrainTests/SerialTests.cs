@@ -143,6 +143,16 @@ namespace PC_MAIN.Tests
                 File.Delete(file);
                 Assert.Equal(new[] { "10", "11" }, rows.Select(r => r.Split(',')[1]));
                 Assert.True(DateTime.TryParse(rows[0].Split(',')[0], out _));
+
+                // Closing the window while recording keeps the rows written so far.
+                Ui.Click(s.Form, "btn_ClosePort_Sub");
+                string[] steps = { "uiComboBox_Port=" + s.Device.Port, "uiComb_Adr=1", "btn_OpenPort_Sub", "uiSymbolB_REC", "uiSymb_MultRead", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-" };
+                Assert.Equal(0, Ui.CloseInOwnProcess(steps));
+                string closed = Directory.GetFiles(Ui.Dir, "*.CSV").Except(before).Single();
+                string[] kept = File.ReadAllLines(closed);
+                File.Delete(closed);
+                Assert.NotEmpty(kept);
+                Assert.All(kept, row => Assert.EndsWith(",11", row));
             }
         }
 
