@@ -6,7 +6,10 @@ using Mono.Data.Sqlite;
 
 namespace PC_MAIN.Tests
 {
-    /// <summary>Table_Measurement in the database beside the tests, read and set as a user's earlier session left it.</summary>
+    /// <summary>
+    /// Table_Measurement in the database beside the tests, read and set as a user's earlier session
+    /// left it. Each command is disposed, as SQLite keeps the file open until it is.
+    /// </summary>
     public static class Table
     {
         private static SqliteCommand Command(SqliteConnection cnn, string sql, params object[] values)
@@ -29,8 +32,9 @@ namespace PC_MAIN.Tests
         public static void Set(string channel, string gain, string offset)
         {
             using (SqliteConnection cnn = Open())
+            using (SqliteCommand cmd = Command(cnn, "update Table_Measurement set 通道增益 = ?, 通道漂移 = ? where 通道 = ?", gain, offset, channel))
             {
-                Command(cnn, "update Table_Measurement set 通道增益 = ?, 通道漂移 = ? where 通道 = ?", gain, offset, channel).ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
             }
         }
 
@@ -38,7 +42,8 @@ namespace PC_MAIN.Tests
         public static string Get(string channel)
         {
             using (SqliteConnection cnn = Open())
-            using (SqliteDataReader reader = Command(cnn, "select 通道增益, 通道漂移 from Table_Measurement where 通道 = ?", channel).ExecuteReader())
+            using (SqliteCommand cmd = Command(cnn, "select 通道增益, 通道漂移 from Table_Measurement where 通道 = ?", channel))
+            using (SqliteDataReader reader = cmd.ExecuteReader())
             {
                 reader.Read();
                 return reader.GetString(0) + "," + reader.GetString(1);
