@@ -22,10 +22,10 @@ namespace PC_MAIN.Tests
             {
                 Assert.Equal("阵列式FSR采集上位机系统MS0404 demo V4.1", Ui.Do(() => form.Text));
                 Assert.Equal(2.5, Class_Pub.RunVal.Cal_K[2]);
-                Assert.Equal(0, Table.OpenHandles());
                 Assert.Equal(-1.5, Class_Pub.RunVal.Cal_B[2]);
                 Assert.Equal(1.0, Class_Pub.RunVal.Cal_K[3]);
                 Assert.Equal(0.0, Class_Pub.RunVal.Cal_B[15]);
+                Assert.Equal(0, Table.OpenHandles());
                 Assert.Equal("g", Ui.Text(form, "uiLab_Unit"));
                 Timer display = Field<Timer>(form, "uiMillisecondTimer1");
                 Assert.True(Ui.Do(() => display.Enabled));
