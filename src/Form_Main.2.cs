@@ -73,7 +73,7 @@ namespace PC_MAIN
             Arr_Control_Function();        //控件数组化
             Init_DataBase_Function();        //加载系线性拟合参数
 
-            serialPort_Sub.DataReceived += SerialPort_Sub_DataReceived; ;
+            serialPort_Sub.DataReceived += SerialPort_Sub_DataReceived;
 
             // Display refresh starts in high-speed mode, matching uiCheck_Speed being checked at
             // design time.
@@ -91,7 +91,7 @@ namespace PC_MAIN
             for (int i = 0; i < 16; i++)
             {
                 Class_Pub.RunVal.Cal_K[i] = Convert.ToDouble(dtt.Rows[i]["通道增益"].ToString());
-                Class_Pub.RunVal.Cal_B[i] = Convert.ToDouble(dtt.Rows[i]["通道漂移"].ToString()); ;
+                Class_Pub.RunVal.Cal_B[i] = Convert.ToDouble(dtt.Rows[i]["通道漂移"].ToString());
             }
            
         }
@@ -275,12 +275,12 @@ namespace PC_MAIN
                 serialPort_Sub.PortName = uiComboBox1.Text;        //配置通信端口
                 serialPort_Sub.BaudRate = Convert.ToInt32(uiCombo_Baud_Sub.Text);  //配置波特率
                 serialPort_Sub.DataBits = 8;
-                serialPort_Sub.Parity = System.IO.Ports.Parity.None;
-                serialPort_Sub.StopBits = System.IO.Ports.StopBits.One;
+                serialPort_Sub.Parity = Parity.None;
+                serialPort_Sub.StopBits = StopBits.One;
                 // A threshold of 1 raises DataReceived on the first byte, which is why the handler
                 // waits for the rest of the frame.
                 serialPort_Sub.ReceivedBytesThreshold = 1;        //设置接收一个字符触发接收中断
-                serialPort_Sub.Encoding = System.Text.Encoding.BigEndianUnicode;
+                serialPort_Sub.Encoding = Encoding.BigEndianUnicode;
 
                 try
                 {
@@ -374,7 +374,7 @@ namespace PC_MAIN
                 {
                     for (int i = 0; i < 8; i++)
                     {
-                        ClsssSub.FsrData[i] = (CRevBuff[i*2+ 2] * 256 + CRevBuff[i*2 + 3]) * Class_Pub.RunVal.Cal_K[i] + Class_Pub.RunVal.Cal_B[i]; ; 
+                        ClsssSub.FsrData[i] = (CRevBuff[i*2+ 2] * 256 + CRevBuff[i*2 + 3]) * Class_Pub.RunVal.Cal_K[i] + Class_Pub.RunVal.Cal_B[i];
                         // The displayed value is relative to the snapshot taken by the zero
                         // button, not to the calibrated reading itself.
                         ClsssSub.FsrShowData[i] = (ClsssSub.FsrData[i]- ClsssSub.FsrZeroData[i]);
@@ -493,7 +493,7 @@ namespace PC_MAIN
             ClsssSub.Sv_Flag = true;
             DateTime calendar = System.DateTime.Now;
             string FileID = calendar.ToString("yyyyMMddHHmmss");
-            string csvName = string.Format("{0}\\{1}.CSV", System.Windows.Forms.Application.StartupPath, FileID);
+            string csvName = string.Format("{0}\\{1}.CSV", Application.StartupPath, FileID);
 
             // The file is named by start time to the second in the program folder, opened in
             // append mode and encoded as ASCII.

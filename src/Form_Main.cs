@@ -311,7 +311,7 @@ namespace PC_MAIN
             // earlier contents. A port closed meanwhile has nothing more to read.
             try
             {
-                serialPort_Sub.Read(Form_Main.ClsssSub.buffer, 0, Form_Main.ClsssSub.buffersize);
+                serialPort_Sub.Read(ClsssSub.buffer, 0, ClsssSub.buffersize);
             }
             catch (InvalidOperationException)
             {
@@ -326,7 +326,7 @@ namespace PC_MAIN
         private void Handle_SubMscomm_Rev_Data(object sender, EventArgs e)
         {
 
-            Invoker_USBINET_Hand(Form_Main.ClsssSub.buffer);
+            Invoker_USBINET_Hand(ClsssSub.buffer);
         }
 
         private void Invoker_USBINET_Hand(byte[] CRevBuff)//主机带动模式数据处理的时候使用
@@ -389,9 +389,9 @@ namespace PC_MAIN
 
                         SvStr = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
-                        if (Form_Main.ClsssSub.Sv_Flag)
+                        if (ClsssSub.Sv_Flag)
                         {
-                            SvStr = SvStr + ',' + ClsssSub.NowStri.ToString(); ;
+                            SvStr = SvStr + ',' + ClsssSub.NowStri.ToString();
                             this.fileWriter.WriteLine(SvStr);
                         }
                         // The buffer is never cleared between reads, so these CRC bytes are
@@ -473,7 +473,7 @@ namespace PC_MAIN
                             Application.StartupPath,SvFileName);          
             // One new file per start, named by the time to the second in the program folder.
             // Appending only matters if the same second is used twice.
-            this.fileWriter = new StreamWriter(filePath, true, System.Text.Encoding.ASCII);//true表示在文件末尾追加内容，false表示覆盖原文件
+            this.fileWriter = new StreamWriter(filePath, true, Encoding.ASCII);//true表示在文件末尾追加内容，false表示覆盖原文件
             Msg_Show_Function(Class_Pub.MsgState.Tips, "数据存储开启！...");
             this.uiSymbolB_Stop.Enabled = true;
             this.uiSymbolB_REC.Enabled = false;
@@ -526,7 +526,7 @@ namespace PC_MAIN
             {
                 fileWriter.Close();
             }
-            System.Environment.Exit(0);//完全推出程序
+            Environment.Exit(0);//完全推出程序
         }
 
         /// <summary>
