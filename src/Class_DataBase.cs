@@ -28,8 +28,7 @@ namespace PC_MAIN
             cnn.Open();
             try
             {
-                string strSQL = RDSqlstr;
-                OleDbDataAdapter drt = new OleDbDataAdapter(strSQL, cnn);
+                OleDbDataAdapter drt = new OleDbDataAdapter(RDSqlstr, cnn);
 
                 DataTable dt = new DataTable();
 
@@ -58,8 +57,7 @@ namespace PC_MAIN
                 // Any failure while opening or querying is shown in a message box and reported as
                 // false, so the caller cannot tell "no rows" from "query failed".
                 cnn.Open();
-                string SelSqlStr = sqlstr;
-                OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
+                OleDbCommand selCmd = new OleDbCommand(sqlstr, cnn);
                 selCmd.CommandType = CommandType.Text;
                 OleDbDataReader read = selCmd.ExecuteReader();
                 // The finally block still runs after this return, so the connection is closed once
@@ -88,8 +86,7 @@ namespace PC_MAIN
             cnn.Open();
             try
             {
-                string SelSqlStr = sqlstr;
-                OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
+                OleDbCommand selCmd = new OleDbCommand(sqlstr, cnn);
                 selCmd.CommandType = CommandType.Text;
                 OleDbDataReader read = selCmd.ExecuteReader();
                 // Only the first row is read; any further rows are ignored.
@@ -120,8 +117,7 @@ namespace PC_MAIN
             cnn.Open();
             try
             {
-                string SelSqlStr = sqlstr;
-                OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
+                OleDbCommand selCmd = new OleDbCommand(sqlstr, cnn);
                 selCmd.CommandType = CommandType.Text;
                 OleDbDataReader read = selCmd.ExecuteReader();
                 if (read.Read())
@@ -150,8 +146,7 @@ namespace PC_MAIN
             cnn.Open();
             try
             {
-                string SelSqlStr = sqlstr;
-                OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
+                OleDbCommand selCmd = new OleDbCommand(sqlstr, cnn);
                 selCmd.CommandType = CommandType.Text;
                 OleDbDataReader read = selCmd.ExecuteReader();
                 if (read.Read())
@@ -192,8 +187,7 @@ namespace PC_MAIN
             {
 
                 cnn.Open();  //打开数据库连接
-                string SelSqlStr = sqlstr;
-                OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
+                OleDbCommand selCmd = new OleDbCommand(sqlstr, cnn);
                 selCmd.CommandType = CommandType.Text;
                 OleDbDataReader read = selCmd.ExecuteReader();
                 while (read.Read())
@@ -232,12 +226,11 @@ namespace PC_MAIN
             try
             {
                 cnn.Open();
-                string SelSqlStr = sqlstr;
-                OleDbCommand selCmd = new OleDbCommand(SelSqlStr, cnn);
+                OleDbCommand selCmd = new OleDbCommand(sqlstr, cnn);
                 selCmd.CommandType = CommandType.Text;
                 // The affected-row count is not returned, so callers cannot see whether an UPDATE
                 // matched any row.
-                int iret = selCmd.ExecuteNonQuery();
+                selCmd.ExecuteNonQuery();
             }
             catch (Exception err)
             {

@@ -49,7 +49,7 @@ namespace PC_MAIN
             }
             // This recombines the low and high bytes into the same 16-bit value; the low byte is
             // sent first.
-            ret = (byte)(crc & 0xFF) + (byte)(crc >> 8 & 0xFF) * 256;//取余数 Lo Hi
+            ret = (crc & 0xFF) + (crc >> 8 & 0xFF) * 256;//取余数 Lo Hi
             return ret;
         }
 

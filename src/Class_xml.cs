@@ -25,8 +25,6 @@ namespace PC_MAIN
                 XmlNode xNode = xDoc.SelectSingleNode("//" + xmlNode);
                 // A missing node makes xNode null and throws here, which ends in the error box
                 // below with nothing saved.
-                string oldValue = xNode.InnerText;//原先值
-
                 xNode.InnerText = xmlValue;//新设定值
                 xDoc.Save(string.Format("{0}//{1}", Application.StartupPath, FileName));
             }
@@ -55,7 +53,7 @@ namespace PC_MAIN
                 // NullReferenceException, which this method does not catch.
                 XElement xSeting = xRoot.Element("Seting");
                 XElement xMount = xSeting.Element(xmlNode);
-                return xMount.Value.ToString();
+                return xMount.Value;
             }
         }
     }

@@ -491,8 +491,7 @@ namespace PC_MAIN
         {
 
             ClsssSub.Sv_Flag = true;
-            DateTime calendar = System.DateTime.Now;
-            string FileID = calendar.ToString("yyyyMMddHHmmss");
+            string FileID = DateTime.Now.ToString("yyyyMMddHHmmss");
             string csvName = string.Format("{0}\\{1}.CSV", Application.StartupPath, FileID);
 
             // The file is named by start time to the second in the program folder, opened in

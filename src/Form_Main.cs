@@ -343,8 +343,6 @@ namespace PC_MAIN
                     // bytes, then CRC low byte first at 7 and 8. The CRC covers the first 7 bytes.
                     if (Class_Math.CRC16_Function(CRevBuff, 7) == CRevBuff[7] + CRevBuff[8] * 256)
                     {
-                        SvStr = DateTime.Now.ToString();                     
-
                         // The module sends the float high byte first, but BitConverter on Windows
                         // reads low byte first, so bytes 3..6 are reversed. Example: 41 20 00 00
                         // on the wire gives 10.0.
